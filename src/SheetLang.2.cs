@@ -3384,11 +3384,5 @@ namespace DataTypes
 				return this._rows[403];
 			}
 		}
-
-		/// <summary>
-		/// Every member that reads this array throws NullReferenceException while it is null. Its
-		/// order defines the meaning of every named getter in this class.
-		/// </summary>
-		private Lang[] _rows;
 	}
 }

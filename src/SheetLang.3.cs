@@ -6,14 +6,6 @@ namespace DataTypes
 	public partial class SheetLang : IEnumerable
 	{
 	    /// <summary>
-	    /// Rows are read by fixed position, not by key, so every getter below depends on the
-	    /// sheet's row order. Inserting, removing or moving a row in the source table shifts every
-	    /// later index, and the getters then return a different text without any error. The array
-	    /// must hold at least 565 entries, or level_25_10_desc and any getter past the end throws
-	    /// IndexOutOfRangeException.
-	    /// </summary>
-	    private Lang[] _rows;
-	    /// <summary>
 	    /// Each level takes two consecutive rows, the title and then its _desc, so a desc index is
 	    /// always its title index plus one.
 	    /// </summary>
