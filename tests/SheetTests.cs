@@ -24,12 +24,35 @@ namespace DataTypes.Tests
             return sheet;
         }
 
-        private static List<object> Walk(IEnumerable sheet)
+        // Walks the sheet with foreach and checks that it yields length rows, each the one that
+        // the int indexer and ToArray give at its position.
+        private static List<object> Walk(IEnumerable sheet, int length, Func<int, object> index, object[] array)
         {
             List<object> rows = new List<object>();
             foreach (object row in sheet)
                 rows.Add(row);
+            Assert.Equal(length, rows.Count);
+            for (int i = 0; i < rows.Count; i++)
+            {
+                Assert.Same(rows[i], index(i));
+                Assert.Same(rows[i], array[i]);
+            }
             return rows;
+        }
+
+        // Runs the enumerator to its end, then checks that it stays there and that Reset starts
+        // it again at the first row.
+        private static void AssertStopsAndResets(IEnumerator rows, int length, object first)
+        {
+            int count = 0;
+            while (rows.MoveNext())
+                count++;
+            Assert.Equal(length, count);
+            Assert.False(rows.MoveNext());
+
+            rows.Reset();
+            Assert.True(rows.MoveNext());
+            Assert.Same(first, rows.Current);
         }
 
         [Fact]
@@ -70,17 +93,11 @@ namespace DataTypes.Tests
         public void WalkingGivesEveryRowInArrayOrder()
         {
             SheetLang sheet = NewLang();
-            List<object> walked = Walk(sheet);
             Lang[] array = sheet.ToArray();
+            List<object> walked = Walk(sheet, sheet.Length, i => sheet[i], array);
 
             Assert.Equal(565, sheet.Length);
-            Assert.Equal(sheet.Length, walked.Count);
             Assert.Equal("lang", ((Lang)walked[0]).id);
-            for (int i = 0; i < walked.Count; i++)
-            {
-                Assert.Same(walked[i], sheet[i]);
-                Assert.Same(walked[i], array[i]);
-            }
             Assert.Equal(typeof(Lang).GetFields().Select(f => "string " + f.Name), sheet.labels);
 
             Lang replaced = new Lang("play", "Go", "", "", "", "", "", "");
@@ -94,16 +111,9 @@ namespace DataTypes.Tests
         public void VolumePacksHoldTheirRows()
         {
             SheetVolumes sheet = NewVolumes();
-            List<object> walked = Walk(sheet);
-            Volumes[] array = sheet.ToArray();
+            List<object> walked = Walk(sheet, 34, i => sheet[i], sheet.ToArray());
 
             Assert.Equal(34, sheet.Length);
-            Assert.Equal(34, walked.Count);
-            for (int i = 0; i < walked.Count; i++)
-            {
-                Assert.Same(walked[i], sheet[i]);
-                Assert.Same(walked[i], array[i]);
-            }
 
             Volumes spain = walked.Cast<Volumes>().Single(v => v.id == 18);
             Assert.Equal("spain", spain.music);
@@ -184,20 +194,11 @@ namespace DataTypes.Tests
         [Fact]
         public void EnumeratorsStopAfterTheLastRowAndResetToTheFirst()
         {
-            IEnumerable[] sheets = { NewLang(), NewVolumes() };
-            foreach (IEnumerable sheet in sheets)
-            {
-                IEnumerator rows = sheet.GetEnumerator();
-                int count = 0;
-                while (rows.MoveNext())
-                    count++;
-                Assert.Equal(sheet is SheetLang ? 565 : 34, count);
-                Assert.False(rows.MoveNext());
+            SheetLang lang = NewLang();
+            AssertStopsAndResets(lang.GetEnumerator(), 565, lang[0]);
 
-                rows.Reset();
-                Assert.True(rows.MoveNext());
-                Assert.Same(sheet is SheetLang ? (object)((SheetLang)sheet)[0] : ((SheetVolumes)sheet)[0], rows.Current);
-            }
+            SheetVolumes volumes = NewVolumes();
+            AssertStopsAndResets(volumes.GetEnumerator(), 34, volumes[0]);
         }
 
         [Fact]
