@@ -16,8 +16,8 @@ namespace DataTypes
 		public void Init() 
 		{
 			// Keys are not unique in this array. "play", "options", "quit", "welcome", "time",
-			// "continue", "unlock" and "level_103_7" each appear twice, and "continue", "unlock"
-			// and "level_103_7" carry different texts in their two rows. Which of two equal keys a
+			// "continue" and "unlock" each appear twice, and "continue" and "unlock" carry
+			// different texts in their two rows. Which of two equal keys a
 			// caller gets depends on the lookup code, not on this list, so renaming or reordering
 			// one of them can change what is shown. Many rows, such as "scrolllist", the help
 			// pages from "help_6", and every "_desc" and "background_" fact, hold string.Empty in
@@ -59,7 +59,7 @@ namespace DataTypes
 
 				new Lang ("advanced", "Advanced", "進歩的な", "Avanzado", "高级", "Avancé", "Profi", "Avançado"),
 				new Lang ("easydesc", "Numbers are crossed one by one while you are filling the row or the column.", "数字は行や段に埋められ、ひとつひとつ交差しています数字は行や段に埋められ、ひとつひとつ交差しています", "Los números se tachan uno por uno mientras llena la fila o columna.", "当您填涂行或列时，数字会逐一交叉。", "Les chiffres sont croisés un par un alors que vous remplissez la ligne ou la colonne.", "Zahlen werden der Reihe nach beim Ausfüllen einer Reihe oder Spalte durchgestrichen.", "Os números são riscados um a um enquanto você está preenchendo a linha ou a coluna."),
-				new Lang ("advanceddesc", "Numbers are crossed out only when you have filled in the row or the column.", "数字は行や段を埋めたときにだけ消されます数字は行や段を埋めたときにだけ消されます", "Los números sólo se tachan cuando haya llenado toda la fila o columna.", "只有当您填涂了行或列时，数字才会交叉。", "Les chiffres sont croisés un par un alors que vous remplissez la ligne ou la colonne.", "Zahlen werden erst nach dem vollständigen Ausfüllen einer Reihe oder Spalte durchgestrichen.", "Os números são riscados apenas quando você preencher a linha ou a coluna."),
+				new Lang ("advanceddesc", "Numbers are crossed out only when you have filled in the row or the column.", "数字は行や段を埋めたときにだけ消されます数字は行や段を埋めたときにだけ消されます", "Los números sólo se tachan cuando haya llenado toda la fila o columna.", "只有当您填涂了行或列时，数字才会交叉。", "Les chiffres sont croisés seulement quand vous avez rempli la ligne ou la colonne.", "Zahlen werden erst nach dem vollständigen Ausfüllen einer Reihe oder Spalte durchgestrichen.", "Os números são riscados apenas quando você preencher a linha ou a coluna."),
 				new Lang ("back", "Menu", "メニュー", "Menú", "菜单", "Menu", "Menü", "Menu"),
 				new Lang ("rategame", "Review Game", "ゲームをもう一度見る", "Calificar el Juego", "回顾游戏", "Donner un avis sur le jeu", "Spiel bewerten", "Rever Jogo"),
 				new Lang ("rategame5stars", "Do you like this game? Please rate our game with 5 stars! Thank you!", "あなたはこのゲームが好きですか？ 5つ星で私たちのゲームを評価してください！ありがとうございました！", "¿Te gusta este juego? Por favor califique nuestro juego con 5 estrellas! ¡Gracias!", "你喜欢这个游戏吗？请5星评价我们的游戏！谢谢！", "Aimez-vous ce jeu? S'il vous plaît noter notre jeu avec 5 étoiles! Je vous remercie!", "Gefällt dir das Spiel? Dann bewerte es mit 5 Sternen! Vielen Dank!", "Você gosta deste jogo? Por favor, classifique o nosso jogo com 5 estrelas! Obrigado!"),
@@ -183,7 +183,7 @@ namespace DataTypes
 				new Lang ("level_103_5", "Water lily", "睡蓮", "Lirio de agua", "荷花", "Nénuphar", "Wasserlilie", "Lírio d'água"),
 				new Lang ("level_103_6", "Farmer", "農家", "Agricultor", "农民", "Fermier", "Bauer", "Agricultor"),
 				new Lang ("level_103_7", "Pond", "池", "Estanque", "池塘", "Pond", "Teich", "Lagoa"),
-				new Lang ("level_103_7", "Nestlings", "雛", "Nidos", "雏鸟", "oisillon", "Nesthocker", "Filhotes de passarinho"),
+				new Lang ("level_103_8", "Nestlings", "雛", "Nidos", "雏鸟", "oisillon", "Nesthocker", "Filhotes de passarinho"),
 				
 				new Lang ("level_104_1", "Bow and arrow", "弓矢", "Arco y flecha", "弓和剑", "Arc et flèche", "Pfeil und Bogen", "Arco e flecha"),
 				new Lang ("level_104_2", "Submarine", "潜水艦", "Submarino", "潜艇", "Sous marin", "U-Boot", "Submarino"),
@@ -191,8 +191,8 @@ namespace DataTypes
 				new Lang ("level_104_4", "Cowboy", "カウボーイ", "Vaquero", "牛仔", "Cowboy", "Cowboy", "Vaqueiro"),
 				new Lang ("level_104_5", "Robot", "ロボット", "Robot", "机器人", "Robot", "Roboter", "Robô"),
 				new Lang ("level_104_6", "Carousel", "メリーゴーラウンド", "Carrusel", "传送带", "Carrousel", "Karussell", "Carrossel"),
-				new Lang ("level_104_7", "Tricycle", "人形", "Triciclo", "三轮车", "Tricycle", "Dreirad", "Triciclo"),
-				new Lang ("level_104_8", "Doll", string.Empty, "Muñeca", "娃娃", "Poupée", "Puppe", "Boneca"),
+				new Lang ("level_104_7", "Tricycle", "三輪車", "Triciclo", "三轮车", "Tricycle", "Dreirad", "Triciclo"),
+				new Lang ("level_104_8", "Doll", "人形", "Muñeca", "娃娃", "Poupée", "Puppe", "Boneca"),
 			
 				new Lang ("level_105_1", "Candies", "飴", "Dulces", "糖果", "Bonbons", "Süßigkeiten", "Doces"),
 				new Lang ("level_105_2", "Poison", "毒", "Veneno", "毒药", "Poison", "Gift", "Poção"),
@@ -228,7 +228,7 @@ namespace DataTypes
 				new Lang ("level_108_5", "King of trolls", "トロールの王", "Rey de los trolls", "巨魔之王", "Roi des trolls", "Trollkönig", "Rei dos trolls"),
 				new Lang ("level_108_6", "Dark mage", "ダークメイジ", "Mago oscuro", "黑暗法师", "Mage sombre", "Schwarzer Magier", "mago escuro"),
 				new Lang ("level_108_7", "Griffon", "グリフォン", "Grifón", "格里芬", "Griffon", "Griffon", "grifo"),
-				new Lang ("level_108_8", "Dragon", "ドラゴン", "Continuar", "龙", "Dragon", "Drache", "Dragão"),
+				new Lang ("level_108_8", "Dragon", "ドラゴン", "Dragón", "龙", "Dragon", "Drache", "Dragão"),
 
 				new Lang ("play", "Play", "遊びます", "Jugar", "玩", "Jouer", "Spielen", "Toque"),
 				new Lang ("options", "Options", "オプション", "opciones", "选项", "Les options", "Optionen", "opções"),
@@ -488,7 +488,7 @@ namespace DataTypes
 				new Lang ("level_19_6_desc", "Traditionally, Chinese lanterns are red and oval-shaped, decorated with red and gold tassels. In Chinese culture, the color red is believed to symbolize warmth, happiness, and good fortune. It's also considered the national color of China.", string.Empty, string.Empty, string.Empty, string.Empty, "Traditionell sind chinesische Laternen rot, oval und mit roten und goldenen Quasten verziert. In der chinesischen Kultur soll die Farbe Rot Wärme und Glück symbolisieren. Sie wird auch als Nationalfarbe Chinas verstanden.", string.Empty),
 				new Lang ("level_19_7", "Tea", "お茶", "Té", "茶", "thé", "Tee", "Chá"),
 				new Lang ("level_19_7_desc", "China is the homeland of tea. Tea plants can still be found in southwest China that have been cultivated for at least 800 years, and date back to wild tea trees from over 3,000 years ago.", string.Empty, string.Empty, string.Empty, string.Empty, "China ist die Heimat des Tees. Im Südwesten Chinas können immer noch Teepflanzen gefunden werden, die seit mindestens 800 Jahren kultiviert sind und von über 3.000 Jahre alten wilden Teebäumen stammen.", string.Empty),
-				new Lang ("level_19_8", "Dragon", "ドラゴン", "Continuar", "龙", "Dragon", "Drachen", "Dragão"),
+				new Lang ("level_19_8", "Dragon", "ドラゴン", "Dragón", "龙", "Dragon", "Drachen", "Dragão"),
 				new Lang ("level_19_8_desc", "China is home to the most places named after dragons.", string.Empty, string.Empty, string.Empty, string.Empty, "In China finden sich die meisten Orte, die nach Drachen benannt wurden.", string.Empty),
 				new Lang ("level_19_9", "Mandarins", "みかん", "mandarinas", "官吏", "mandarines", "Mandarinen", "mandarins"),
 				new Lang ("level_19_9_desc", "Mandarin oranges are a small, loose-skinned variety of the common orange, typically sweeter and less acidic than the larger oranges. Thought to have originated in India, they travelled across China where they picked up the name “mandarin”.", string.Empty, string.Empty, string.Empty, string.Empty, "Mandarinen sind kleine Abwandlungen der bekannten Orangen und typischerweise etwas süßer und weniger sauer als die größeren Orangen. Man glaubt, dass sie aus Indien stammen und auf ihrem Weg durch China den Namen \"Mandarine\" bekommen haben.", string.Empty),

@@ -85,6 +85,10 @@ namespace DataTypes.Tests
             Assert.Same(sheet.level_20_5, sheet["level_20_5"]);
             Assert.Equal("Carnival", sheet["level_20_5"].en);
 
+            Assert.True(sheet.ContainsKey("level_103_8"));
+            Assert.Same(sheet.level_103_701, sheet["level_103_8"]);
+            Assert.Equal("Pond", sheet["level_103_7"].en);
+
             Assert.False(sheet.ContainsKey("nokey"));
             Assert.Null(sheet["nokey"]);
         }
@@ -152,11 +156,12 @@ namespace DataTypes.Tests
             Lang[] rows = sheet.ToArray();
 
             // The name each row's getter carries: its id, with 01 after a repeated id, and a
-            // leading underscore dropped (as in _continue).
+            // leading underscore dropped (as in _continue); level_103_8 keeps the getter level_103_701.
             string[] expected = new string[rows.Length];
             HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < rows.Length; i++)
                 expected[i] = seen.Add(rows[i].id) ? rows[i].id : rows[i].id + "01";
+            expected[Array.FindIndex(rows, r => r.id == "level_103_8")] = "level_103_701";
 
             PropertyInfo[] getters = typeof(SheetLang).GetProperties()
                 .Where(p => p.PropertyType == typeof(Lang) && p.GetIndexParameters().Length == 0)
@@ -184,11 +189,6 @@ namespace DataTypes.Tests
             Assert.Equal("continue", sheet._continue01.id);
             Assert.NotEqual(sheet._continue.jp, sheet._continue01.jp);
             Assert.True(Array.IndexOf(rows, sheet._continue) < Array.IndexOf(rows, sheet._continue01));
-
-            Assert.Same(sheet.level_103_7, sheet["level_103_7"]);
-            Assert.Equal("level_103_7", sheet.level_103_701.id);
-            Assert.NotEqual(sheet.level_103_7.en, sheet.level_103_701.en);
-            Assert.True(Array.IndexOf(rows, sheet.level_103_7) < Array.IndexOf(rows, sheet.level_103_701));
         }
 
         [Fact]
